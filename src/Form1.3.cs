@@ -241,9 +241,9 @@ namespace localdocsan
                 Inspect_Database_ListView_AddItem_After_SELECT_BiggestFile("Number of chunks/snippets 3 characters long:", dboLite, "SELECT COUNT(chunk_text) FROM chunks WHERE length(chunk_text)=3 AND file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
                 // Uses the minimum parsed after the MIN query, so it must come after that parse.
                 Inspect_Database_ListView_AddItem_After_SELECT_BiggestFile("Number of chunks/snippets with the minimum number of words:", dboLite, "SELECT COUNT(chunk_text) FROM chunks WHERE words=" + iMinNumWordsInChunk.ToString() + " AND file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
-                Inspect_Database_ListView_AddItem_After_SELECT("The maximum length in characters of a chunk/snippet:", dboLite, "SELECT MAX(length(chunk_text)) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
-                Inspect_Database_ListView_AddItem_After_SELECT("The average length in characters of all chunks/snippets:", dboLite, "SELECT AVG(length(chunk_text)) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
-                Inspect_Database_ListView_AddItem_After_SELECT("The minimum length in characters of a chunk/snippet:", dboLite, "SELECT MIN(length(chunk_text)) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
+                Inspect_Database_ListView_AddItem_After_SELECT_BiggestFile("The maximum length in characters of a chunk/snippet:", dboLite, "SELECT MAX(length(chunk_text)) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
+                Inspect_Database_ListView_AddItem_After_SELECT_BiggestFile("The average length in characters of all chunks/snippets:", dboLite, "SELECT AVG(length(chunk_text)) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
+                Inspect_Database_ListView_AddItem_After_SELECT_BiggestFile("The minimum length in characters of a chunk/snippet:", dboLite, "SELECT MIN(length(chunk_text)) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
             }
             catch (Exception ex)
             {
@@ -273,6 +273,204 @@ namespace localdocsan
         }
 
        
+        /// <summary>
+        /// Runs one SELECT on the open connection and adds its result to lvinfodb, with Indigo
+        /// header rows. See ListView_AddItems_After_SELECT for the flags and column indexes.
+        /// </summary>
+        private void Inspect_Database_ListView_AddItem_After_SELECT(string sTitle, SqliteConnection dboLite, string sSelect, bool bShowTitleAndSelect, bool bSingleValue, params int[] iColumns)
+        {
+            ListView_AddItems_After_SELECT(lvinfodb, System.Drawing.Color.Indigo, sTitle, dboLite, sSelect, bShowTitleAndSelect, bSingleValue, iColumns);
+        }
+
+        /// <summary>
+        /// The same as Inspect_Database_ListView_AddItem_After_SELECT, for the biggest file: the
+        /// rows go to lvinfoldcbiggestfile, with MidnightBlue header rows.
+        /// </summary>
+        private void Inspect_Database_ListView_AddItem_After_SELECT_BiggestFile(string sTitle, SqliteConnection dboLite, string sSelect, bool bShowTitleAndSelect, bool bSingleValue, params int[] iColumns)
+        {
+            ListView_AddItems_After_SELECT(lvinfoldcbiggestfile, System.Drawing.Color.MidnightBlue, sTitle, dboLite, sSelect, bShowTitleAndSelect, bSingleValue, iColumns);
+        }
+
+        /// <summary>
+        /// Adds the title and the SQL as two coloured rows (when bShowTitleAndSelect), then the
+        /// result as plain rows: a single value (COUNT, MAX, AVG, MIN) gives one row; a list gives
+        /// one row per result row, made of the columns whose indexes are given, in the order given
+        /// (none given: the first column). Nothing is caught here: the caller's catch reports the
+        /// error and the rest of its sequence stops.
+        /// </summary>
+        private void ListView_AddItems_After_SELECT(ListView lv, System.Drawing.Color cHeader, string sTitle, SqliteConnection dboLite, string sSelect, bool bShowTitleAndSelect, bool bSingleValue, int[] iColumns)
+        {
+            if (bShowTitleAndSelect)
+            {
+                foreach (string sHeader in new string[] { sTitle, sSelect })
+                {
+                    ListViewItem lvi = new ListViewItem(sHeader);
+                    lvi.BackColor = cHeader;
+                    lvi.ForeColor = System.Drawing.Color.White;
+                    lv.Items.Add(lvi);
+                }
+            }
+            using (SqliteCommand cmdLite = dboLite.CreateCommand())
+            {
+                cmdLite.CommandText = sSelect;
+                if (bSingleValue)
+                {
+                    lv.Items.Add(cmdLite.ExecuteScalar().ToString());
+                    return;
+                }
+                using (SqliteDataReader drLite = cmdLite.ExecuteReader())
+                {
+                    while (drLite.Read())
+                    {
+                        List<string> lValues = new List<string>();
+                        foreach (int iColumn in (iColumns.Length > 0 ? iColumns : new int[] { 0 }))
+                        {
+                            lValues.Add(drLite[iColumn].ToString());
+                        }
+                        lv.Items.Add(string.Join(" | ", lValues));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Lists the chunks whose text holds the typed text exactly as typed (blanks and case
+        /// included), sorted A to Z or by length, shortest first, after a header row with their
+        /// number. Each row is the file the chunk comes from, then the chunk's text.
+        /// </summary>
+        private void bsearchtextinsnippets_Click(object sender, EventArgs e)
+        {
+            lvsnippetsaftersearch.Items.Clear();
+            sconn = null;
+            scomm = null;
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                sconn = new SqliteConnection("Data Source=" + ofdlddb.FileName);
+                sconn.Open();
+                scomm = sconn.CreateCommand();
+                scomm.CommandText = "SELECT file, chunk_text FROM chunks WHERE instr(chunk_text, @text) > 0 ORDER BY " + (rbsortsearchchunkslength.Checked ? "length(chunk_text)" : "chunk_text") + " ASC";
+                scomm.Parameters.AddWithValue("@text", tbtexttosearchforinsnippets.Text);
+                ListViewItem lvi = new ListViewItem();
+                lvi.BackColor = System.Drawing.Color.DarkGreen;
+                lvi.ForeColor = System.Drawing.Color.White;
+                lvsnippetsaftersearch.Items.Add(lvi);
+                using (SqliteDataReader drLite = scomm.ExecuteReader())
+                {
+                    while (drLite.Read())
+                    {
+                        lvsnippetsaftersearch.Items.Add(drLite["file"].ToString() + " -> " + drLite["chunk_text"].ToString());
+                    }
+                }
+                lvi.Text = "Number of snippets/chunks containing the text \"" + tbtexttosearchforinsnippets.Text + "\": " + (lvsnippetsaftersearch.Items.Count - 1).ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("ERROR: CANNOT ACCESS-OPEN THE SELECTED DATABASE." + "\r\nError:\r\n\r\n" + ex.ToString(), "DATABASE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (scomm != null)
+                {
+                    scomm.Dispose();
+                }
+                if (sconn != null)
+                {
+                    sconn.Close();
+                    sconn.Dispose();
+                }
+                lvsnippetsaftersearch.Columns[0].Width = lvsnippetsaftersearch.Width - 10;
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        /// <summary>
+        /// Lists the selected folder and each of its subfolders as a row whose Tag and Text are its
+        /// path (its number of files in the tooltip), each followed by its files: Text the name,
+        /// Tag the folder ending in a backslash, so that Tag + Text is the full path. Then
+        /// FileInfos_Get_Sizes adds the sizes, the size ranges and the biggest file.
+        /// </summary>
+        private void binspectldfolders_Click(object sender, EventArgs e)
+        {
+            lvinfoldc.Items.Clear();
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                List<string> lFolders = new List<string>();
+                lFolders.Add(sLocalDocs_Collections_CurrentlySelectedFolder);
+                lFolders.AddRange(Directory.EnumerateDirectories(sLocalDocs_Collections_CurrentlySelectedFolder, "*", SearchOption.AllDirectories));
+                inumfiles_in_filepath_all = 0;
+                foreach (string sFolder in lFolders)
+                {
+                    ListViewItem lviFolder = new ListViewItem();
+                    lviFolder.Tag = sFolder;
+                    lviFolder.Text = sFolder;
+                    lviFolder.BackColor = System.Drawing.Color.DarkSlateGray;
+                    lviFolder.ForeColor = System.Drawing.Color.White;
+                    lvinfoldc.Items.Add(lviFolder);
+                    inumfiles_in_filepath_current = 0;
+                    foreach (string sFile in Directory.EnumerateFiles(sFolder))
+                    {
+                        ListViewItem lvi = new ListViewItem();
+                        lvi.Tag = sFolder.EndsWith("\\") ? sFolder : sFolder + "\\";
+                        lvi.Text = Path.GetFileName(sFile);
+                        lvinfoldc.Items.Add(lvi);
+                        inumfiles_in_filepath_current = inumfiles_in_filepath_current + 1;
+                    }
+                    lviFolder.ToolTipText = "Files in this folder: " + inumfiles_in_filepath_current.ToString();
+                    inumfiles_in_filepath_all = inumfiles_in_filepath_all + inumfiles_in_filepath_current;
+                }
+                labinfonumfilesall.Text = "Files: " + inumfiles_in_filepath_all.ToString();
+                FileInfos_Get_Sizes();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("ERROR: CANNOT ACCESS-OPEN THE SELECTED FOLDER.\r\nError:\r\n\r\n" + ex.ToString(), "FOLDER ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                lvinfoldc.Columns[0].Width = lvinfoldc.Width - 10;
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        /// <summary>
+        /// Writes the file rows of lvinfoldc (a Tag that differs from the Text) to an XML file:
+        /// one "file" element a file, with its folder and its name as attributes.
+        /// </summary>
+        private void exportFilenamesToXMLToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            sfdtoxmlldfilenames.FileName = "";
+            sfdtoxmlldfilenames.Title = "Specify the name of the XML file to export the file names to";
+            sfdtoxmlldfilenames.Filter = "XML files (*.xml)|*.xml";
+            DialogResult dlgrslt = sfdtoxmlldfilenames.ShowDialog();
+            if (dlgrslt != DialogResult.Cancel && sfdtoxmlldfilenames.FileName.Trim().Length > 0)
+            {
+                try
+                {
+                    XmlDocument xdfilenames = new XmlDocument();
+                    xdfilenames.AppendChild(xdfilenames.CreateXmlDeclaration("1.0", "UTF-8", ""));
+                    XmlElement xefilenames = xdfilenames.CreateElement("localdocs_files");
+                    xdfilenames.AppendChild(xefilenames);
+                    foreach (ListViewItem lvi in lvinfoldc.Items)
+                    {
+                        if (lvi.Tag != null && lvi.Tag.ToString() != lvi.Text)
+                        {
+                            XmlElement xefile = xdfilenames.CreateElement("file");
+                            xefile.SetAttribute("folder", lvi.Tag.ToString());
+                            xefile.SetAttribute("name", lvi.Text);
+                            xefilenames.AppendChild(xefile);
+                        }
+                    }
+                    xdfilenames.Save(sfdtoxmlldfilenames.FileName);
+                    MessageBox.Show("The file names have been exported to the XML file.", "Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch (Exception exx)
+                {
+                    MessageBox.Show("ERROR: CANNOT EXPORT THE FILE NAMES TO THE SPECIFIED FILE." + "\r\nError:\r\n\r\n" + exx.ToString(), "FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
 
         /// <summary>
         /// Searches only the first level under the selected collections folder. Matching is done by
@@ -518,8 +716,10 @@ namespace localdocsan
                         XmlDocument xdpromptsarchive = new XmlDocument();
                         xdpromptsarchive.Load(sfdpromptsarchive.FileName);
                         // Replaces the cached document with the file's reloaded content, so
-                        // selections afterwards look up prompts in the saved archive.
+                        // selections afterwards look up prompts in the saved archive, and a
+                        // deletion saves to that same file.
                         xdpromptsarchive_cached = xdpromptsarchive;
+                        ofdpromptsarchive.FileName = sfdpromptsarchive.FileName;
                         XmlNodeList xnlprompts = xdpromptsarchive.SelectNodes("//prompt");
                         if (xnlprompts != null && xnlprompts.Count > 0)
                         {

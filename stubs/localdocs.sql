@@ -1,0 +1,21 @@
+-- Stand-in for the LocalDocs database that GPT4All writes (GPT4All itself is not rebuilt): only the tables and columns LocalDocs Inspector reads, with sample rows for two collections.
+CREATE TABLE collections (name TEXT, start_update_time TEXT, last_update_time TEXT, embedding_model TEXT);
+CREATE TABLE documents (id INTEGER PRIMARY KEY, document_path TEXT);
+CREATE TABLE chunks (file TEXT, words INTEGER, chunk_text TEXT);
+CREATE TABLE embeddings (chunk_id INTEGER);
+INSERT INTO collections VALUES ('Manuals', '2024-09-28 10:00:00', '2024-09-28 10:05:00', 'sample-embedding-model');
+INSERT INTO collections VALUES ('Notes', '2024-09-29 08:30:00', '2024-09-30 09:15:00', 'sample-embedding-model');
+INSERT INTO documents VALUES (1, 'C:\LocalDocs\Manuals\guide.pdf');
+INSERT INTO documents VALUES (2, 'C:\LocalDocs\Manuals\setup.pdf');
+INSERT INTO documents VALUES (3, 'C:\LocalDocs\Notes\ideas.txt');
+INSERT INTO documents VALUES (4, 'C:\LocalDocs\Notes\todo.txt');
+INSERT INTO documents VALUES (5, 'C:\LocalDocs\Notes\guide.pdf');
+INSERT INTO chunks VALUES ('guide.pdf', 7, 'The engine must be oiled every week.');
+INSERT INTO chunks VALUES ('guide.pdf', 10, 'Check the engine before each trip; it''s the safest habit.');
+INSERT INTO chunks VALUES ('guide.pdf', 4, 'Engine noise is normal.');
+INSERT INTO chunks VALUES ('setup.pdf', 11, 'Unpack the box and place the engine on a flat table.');
+INSERT INTO chunks VALUES ('setup.pdf', 1, 'A');
+INSERT INTO chunks VALUES ('ideas.txt', 7, 'Write a short story about a lighthouse.');
+INSERT INTO chunks VALUES ('todo.txt', 2, 'Buy milk.');
+INSERT INTO chunks VALUES ('todo.txt', 4, 'Call the engine shop');
+INSERT INTO embeddings SELECT rowid FROM chunks;
