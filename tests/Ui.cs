@@ -42,8 +42,6 @@ namespace localdocsan.Tests
 
         public static T Get<T>(this Form1 form, string field) => (T)typeof(Form1).GetField(field, Private).GetValue(form);
 
-        public static void Set(this Form1 form, string field, object value) => typeof(Form1).GetField(field, Private).SetValue(form, value);
-
         /// <summary>Calls a handler as its control would, answering the dialogs it opens in the order given.</summary>
         public static List<string> Press(this Form1 form, string handler, params string[] answers)
         {
