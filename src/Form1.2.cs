@@ -33,21 +33,22 @@ namespace localdocsan{
 						if(lvinfoldc.Items[i].Tag.ToString() != lvinfoldc.Items[i].Text && File.Exists(sLocalDocfn)){
 							icounterfilesactual=icounterfilesactual+1;
 							fi_file_in_folderasldc= new FileInfo(sLocalDocfn);
-                            // The key has the form "#index#~directory~#name". The leading index
-                            // keeps the key unique, so two files with the same folder and name
-                            // never share a key. Later code cuts the key apart at the first "~",
-                            // the last "~" and the last "#". A "~" or "#" inside a folder or file
-                            // name moves those cut points.
-                            nvctemp_sorten_probref.Add("#" + i.ToString() + "#~" + Path.GetDirectoryName(fi_file_in_folderasldc.FullName) + "~#" + fi_file_in_folderasldc.Name, fi_file_in_folderasldc.Length.ToString());
+                            // The key has the form "#index#~fullpath". The leading index keeps the
+                            // key unique, so two files with the same folder and name never share a
+                            // key. Later code takes the full path after the first "~", which the
+                            // index never holds, so a "~" or "#" inside a folder or file name is
+                            // kept as it is.
+                            nvctemp_sorten_probref.Add("#" + i.ToString() + "#~" + fi_file_in_folderasldc.FullName, fi_file_in_folderasldc.Length.ToString());
                             dsumsize = dsumsize + fi_file_in_folderasldc.Length;
 						}
 					}
 					// The total is shown in binary gigabytes (1024^3). For example, 3221225472
 					// bytes shows as "3" GB.
 					labinfonumfilesall.Text=labinfonumfilesall.Text + "\r\nTotal size:\r\n" + (dsumsize/1024/1024/1024).ToString("0.##") + " GB";
-					// From here on, dsumsize holds the average, not the sum. If no file passed the
-					// check above, this is 0/0 and gives NaN instead of throwing. The indexing of
-					// arraydfilesizes[0] further down then throws.
+					// With no file that passed the check above, there is no biggest, smallest or
+					// average file and no size range to show.
+					if(icounterfilesactual==0){ labinfofilesizes.Text = ""; return; }
+					// From here on, dsumsize holds the average, not the sum.
 					dsumsize=dsumsize/icounterfilesactual;
                     // Sizes are copied out and sorted, so the first element is the smallest size
                     // and the last is the largest. The collection itself keeps insertion order.
@@ -60,21 +61,21 @@ namespace localdocsan{
 					string sLocalDocfnFullLess = "";
                     for(int i=0; i<nvctemp_sorten_probref.Count; i++){
                         // When several files share the smallest size, the last matching entry
-                        // wins. Only the file name after the last "#" is kept.
+                        // wins. Only the file name of the full path is kept.
                         if (double.Parse(nvctemp_sorten_probref[i]) == arraydfilesizes[0]){
-                            sLocalDocfnFullLess = nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).LastIndexOf("#")+1);
+                            sLocalDocfnFullLess = Path.GetFileName(nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).IndexOf("~")+1));
                         }
                     }
                     for (int i=0; i<nvctemp_sorten_probref.Count; i++){
                         // When several files share the largest size, the last match wins as well.
-                        // The full path is rebuilt from the text between the first and last "~",
-                        // plus a trailing backslash and the name.
+                        // The full path is rebuilt from the folder of the path after the first
+                        // "~", plus a trailing backslash and the name.
                         if (double.Parse(nvctemp_sorten_probref.Get(i)) == arraydfilesizes[arraydfilesizes.Length-1]){
-                            string sLocalDocfnFull = nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).IndexOf("~")+1, nvctemp_sorten_probref.GetKey(i).LastIndexOf("~") - nvctemp_sorten_probref.GetKey(i).IndexOf("~")-1);
+                            string sLocalDocfnFull = Path.GetDirectoryName(nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).IndexOf("~")+1));
                             if (!sLocalDocfnFull.EndsWith("\\")) { 
                                 sLocalDocfnFull = sLocalDocfnFull + "\\"; 
                             }
-                            string sLocalDocfnFileOnly = nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).LastIndexOf("#") + 1);
+                            string sLocalDocfnFileOnly = Path.GetFileName(nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).IndexOf("~") + 1));
                             // This full path is stored in a field and also shown in
                             // labinfobiggestfile.
                             sLocalDocs_BiggestFile_PathAndNameAndExtension = sLocalDocfnFull + sLocalDocfnFileOnly;

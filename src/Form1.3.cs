@@ -35,6 +35,7 @@ namespace localdocsan
                 Inspect_Database_ListView_AddItem_After_SELECT("Number of Embeddings: ", dboLite, "SELECT COUNT(*) FROM embeddings", true, true);
                 Inspect_Database_ListView_AddItem_After_SELECT("Number of ALL files (it may be larger than the number of unique file names - the same files may be in 2 or more collections):", dboLite, "SELECT COUNT(id) FROM documents", true, true);
                 Inspect_Database_ListView_AddItem_After_SELECT("Number of DISTINCT file names: ", dboLite, "SELECT COUNT(DISTINCT file) FROM chunks", true, true);
+                dboLite.Dispose();
                 dboLite = new SqliteConnection("Data Source=" + ofdlddb.FileName);
                 dboLite.Open();
                 cmdLite = dboLite.CreateCommand();
@@ -61,6 +62,7 @@ namespace localdocsan
                 {
                     iMaxNumWordsInChunk = int.Parse(t.ToString());
                 }
+                dboLite.Dispose();
                 dboLite = new SqliteConnection("Data Source=" + ofdlddb.FileName);
                 dboLite.Open();
                 cmdLite.Dispose();
@@ -83,6 +85,7 @@ namespace localdocsan
                 lvi.Text = t.ToString();
                 lvinfodb.Items.Add(lvi);
                 Inspect_Database_ListView_AddItem_After_SELECT("Average number of words in a chunk/snippet:", dboLite, "SELECT AVG(words) FROM chunks", true, true);
+                dboLite.Dispose();
                 dboLite = new SqliteConnection("Data Source=" + ofdlddb.FileName);
                 dboLite.Open();
                 cmdLite.Dispose();
@@ -140,7 +143,7 @@ namespace localdocsan
                 {
                     if (cmdLite != null)
                     {
-                        dboLite.Dispose();
+                        cmdLite.Dispose();
                     }
                     if (dboLite != null)
                     {
@@ -182,6 +185,7 @@ namespace localdocsan
                 // counted as well. The name sits inside double quotes, which SQLite reads as a
                 // string literal here because no column has that name.
                 Inspect_Database_ListView_AddItem_After_SELECT_BiggestFile("Number of times the name of the biggest file appears as a value of the field \"file\":", dboLite, "SELECT COUNT(file) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
+                dboLite.Dispose();
                 dboLite = new SqliteConnection("Data Source=" + ofdlddb.FileName);
                 dboLite.Open();
                 cmdLite = dboLite.CreateCommand();
@@ -208,8 +212,10 @@ namespace localdocsan
                     iMaxNumWordsInChunk = int.Parse(t.ToString());
                 }
                 Inspect_Database_ListView_AddItem_After_SELECT_BiggestFile("Average number of words in a chunk/snippet:", dboLite, "SELECT AVG(words) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")", true, true);
+                dboLite.Dispose();
                 dboLite = new SqliteConnection("Data Source=" + ofdlddb.FileName);
                 dboLite.Open();
+                cmdLite.Dispose();
                 cmdLite = dboLite.CreateCommand();
                 cmdLite.CommandText = "SELECT MIN(words) FROM chunks WHERE file LIKE(\"" + Path.GetFileName(sLocalDocs_BiggestFile_PathAndNameAndExtension) + "%\")";
                 t = cmdLite.ExecuteScalar();
@@ -255,7 +261,7 @@ namespace localdocsan
                 {
                     if (cmdLite != null)
                     {
-                        dboLite.Dispose();
+                        cmdLite.Dispose();
                     }
                     if (dboLite != null)
                     {
@@ -572,6 +578,7 @@ namespace localdocsan
             }
             catch (Exception exx)
             {
+                MessageBox.Show("ERROR: CANNOT ACCESS-OPEN THE SELECTED FOLDER.\r\nError:\r\n\r\n" + exx.ToString(), "FOLDER ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -612,7 +619,8 @@ namespace localdocsan
 						{
 							lvi = new ListViewItem();
 							// A prompt without p_title or p_id throws here. The catch below ends
-							// the loop, and the titles added before it remain in the list.
+							// the loop and shows the error, and the titles added before it remain
+							// in the list.
 							lvi.Text = xnlprompts[prom].Attributes["p_title"].Value;
 							lvi.Tag = xnlprompts[prom].Attributes["p_id"].Value;
 							lvexistingpromptstitles.Items.Add(lvi);
@@ -621,6 +629,7 @@ namespace localdocsan
 				}
 				catch (Exception exx)
 				{
+					MessageBox.Show("ERROR: CANNOT OPEN THE PROMPTS FROM THE SPECIFIED FILE." + "\r\nError:\r\n\r\n" + exx.ToString(), "FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
@@ -707,14 +716,14 @@ namespace localdocsan
 				}
 				finally
 				{
-                    // Runs even when the user declined the dialog or cancelled it. An empty or
-                    // unreadable file name makes Load throw, and that leaves the title list empty.
-                    lvexistingpromptstitles.Items.Clear();
+                    // Runs even when the user cancelled the dialog. An empty or unreadable file
+                    // name makes Load throw, and that leaves the title list as it was.
                     try
                     {
                         ListViewItem lvi = new ListViewItem();
                         XmlDocument xdpromptsarchive = new XmlDocument();
                         xdpromptsarchive.Load(sfdpromptsarchive.FileName);
+                        lvexistingpromptstitles.Items.Clear();
                         // Replaces the cached document with the file's reloaded content, so
                         // selections afterwards look up prompts in the saved archive, and a
                         // deletion saves to that same file.

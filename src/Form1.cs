@@ -476,7 +476,9 @@ namespace localdocsan
             }
 
             // The file name is cleared so the dialog opens empty. The later open-folder menu item
-            // reads this same FileName property.
+            // reads this same FileName property, so a cancel or a refused file puts the chosen
+            // database back.
+            string sChosenDatabase = ofdlddb.FileName;
             ofdlddb.FileName = "";
             ofdlddb.Title = "Select the SQLite databse of LocalDocs/Embeddings";
             ofdlddb.Filter = "SQLite databases (*.db, *.db3, *.sqlite, *.sqlite3)|*.db;*.db3;*.sqlite;*.sqlite3|All files (*.*)|*.*";
@@ -497,6 +499,7 @@ namespace localdocsan
                                 // even though the labels may still show an earlier database.
                                 binspectlddatabase.Enabled = false; binspectlddatabasebiggestfile.Enabled = false;
                                 bsearchtextinsnippets.Enabled = tbtexttosearchforinsnippets.Enabled = false;
+                                ofdlddb.FileName = sChosenDatabase;
                                 return;
                             }
                         }
@@ -516,12 +519,10 @@ namespace localdocsan
                         try
                         {
                             FileInfo fi = new FileInfo(ofdlddb.FileName);
-                            // fi.Length is a long, so both divisions by 1024 are whole-number
-                            // divisions before the result becomes a double. For example, 5,767,168
-                            // bytes gives d = 5 and d2 = 5 / 1024 ≈ 0.0049, which formats as "0"
-                            // GB.
-                            double d = fi.Length / 1024 / 1024; double d2 = d / 1024;
-                            string s = d.ToString() + " MB | " + d2.ToString("0.##") + " GB";
+                            // Both sizes keep their fractions. For example, 5,767,168 bytes gives
+                            // "5.5 MB | 0.01 GB".
+                            double d = fi.Length / 1024d / 1024; double d2 = d / 1024;
+                            string s = d.ToString("0.##") + " MB | " + d2.ToString("0.##") + " GB";
                             labinfowhichdb.Text += "\r\n" + s;
                             tslabinfogenericdb.Text += " | " + s;
                             // The tooltip shows the bare path, because the label text now also
@@ -532,6 +533,10 @@ namespace localdocsan
                         catch (Exception) { }
                     }
                 }
+            }
+            else
+            {
+                ofdlddb.FileName = sChosenDatabase;
             }
         }
 

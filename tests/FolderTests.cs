@@ -71,6 +71,27 @@ namespace localdocsan.Tests
         }
 
         [Fact]
+        public void InspectFolder_KeepsNamesWithTildeOrHash_AndAFolderWithNoFilesGivesNoError()
+        {
+            Ui.Run(form =>
+            {
+                string folder = Ui.TempFolder();
+                Directory.CreateDirectory(Path.Combine(folder, "x~y#z"));
+                File.WriteAllBytes(Path.Combine(folder, "x~y#z", "~$report.docx"), new byte[2048]);
+                File.WriteAllBytes(Path.Combine(folder, "x~y#z", "notes#1.txt"), new byte[10]);
+                form.ChooseFolder(folder);
+                form.Press("binspectldfolders_Click");
+                Assert.StartsWith("Biggest file: (0.002 MB): ~$report.docx\r\nSmallest  file: (0 MB): notes#1.txt\r\n", form.Get<Label>("labinfofilesizes").Text);
+                Assert.True(File.Exists(form.Get<Label>("labinfobiggestfile").Text));
+
+                form.ChooseFolder(Ui.TempFolder());
+                form.Press("binspectldfolders_Click");
+                Assert.Equal("Files: 0\r\nTotal size:\r\n0 GB", form.Get<Label>("labinfonumfilesall").Text);
+                Assert.Equal("", form.Get<Label>("labinfobiggestfile").Text);
+            });
+        }
+
+        [Fact]
         public void ExportFilenames_WritesEachListedFileOnceWithItsFolderAndName()
         {
             Ui.Run(form =>

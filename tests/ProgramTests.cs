@@ -44,8 +44,8 @@ namespace localdocsan.Tests
             {
                 string database = Ui.Database();
                 form.ChooseDatabase(database);
-                Assert.Equal(database + "\r\n0 MB | 0 GB", form.Get<Label>("labinfowhichdb").Text);
-                Assert.Equal(database + " | 0 MB | 0 GB", form.Get<ToolStripStatusLabel>("tslabinfogenericdb").Text);
+                Assert.Equal(database + "\r\n0.02 MB | 0 GB", form.Get<Label>("labinfowhichdb").Text);
+                Assert.Equal(database + " | 0.02 MB | 0 GB", form.Get<ToolStripStatusLabel>("tslabinfogenericdb").Text);
                 Assert.True(form.Get<Button>("binspectlddatabase").Enabled);
                 Assert.True(form.Get<Button>("bsearchtextinsnippets").Enabled);
                 Assert.True(form.Get<TextBox>("tbtexttosearchforinsnippets").Enabled);
