@@ -177,7 +177,7 @@ namespace localdocsan
             if (MessageBox.Show("Do you confirm CLOSING this program?","Exit",MessageBoxButtons.YesNo,MessageBoxIcon.Question,MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             { Application.Exit(); }
         }
-        private void tabControl1_TabIndexChanged(object sender, EventArgs e)
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Tabs 0, 1 and 3 hold no file paths, so the open-path item is switched off there. On
             // the other tabs it keeps its state until the context menu recomputes it on opening.
