@@ -20,8 +20,8 @@ namespace localdocsan{
 				    string sLocalDocfn = "";
 				    int icounterfilesactual = 0;
 					double dsumsize = 0;
-                    NameValueCollection nvctemp_sorten_probref=new NameValueCollection();
-                    NameValueCollection nvctemp_repet_by_size= new NameValueCollection();
+                    NameValueCollection nvcfilesizes_by_path=new NameValueCollection();
+                    NameValueCollection nvcnumfiles_by_sizerange= new NameValueCollection();
 					for(int i=0; i<lvinfoldc.Items.Count;i++){
                         // Tag holds the folder and Text holds the file name; joined, they give the
                         // full path. Rows whose Tag equals their Text, and paths that no longer
@@ -38,7 +38,7 @@ namespace localdocsan{
                             // key. Later code takes the full path after the first "~", which the
                             // index never holds, so a "~" or "#" inside a folder or file name is
                             // kept as it is.
-                            nvctemp_sorten_probref.Add("#" + i.ToString() + "#~" + fi_file_in_folderasldc.FullName, fi_file_in_folderasldc.Length.ToString());
+                            nvcfilesizes_by_path.Add("#" + i.ToString() + "#~" + fi_file_in_folderasldc.FullName, fi_file_in_folderasldc.Length.ToString());
                             dsumsize = dsumsize + fi_file_in_folderasldc.Length;
 						}
 					}
@@ -52,43 +52,43 @@ namespace localdocsan{
 					dsumsize=dsumsize/icounterfilesactual;
                     // Sizes are copied out and sorted, so the first element is the smallest size
                     // and the last is the largest. The collection itself keeps insertion order.
-                    double[] arraydfilesizes = new double[nvctemp_sorten_probref.Count];
-                    for(int j=0; j<nvctemp_sorten_probref.Count; j++){
-						arraydfilesizes[j]=double.Parse(nvctemp_sorten_probref[j]);
+                    double[] arraydfilesizes = new double[nvcfilesizes_by_path.Count];
+                    for(int j=0; j<nvcfilesizes_by_path.Count; j++){
+						arraydfilesizes[j]=double.Parse(nvcfilesizes_by_path[j]);
 					}
 					Array.Sort(arraydfilesizes);
-					string sLocalDocfnFullBigger = "";
-					string sLocalDocfnFullLess = "";
-                    for(int i=0; i<nvctemp_sorten_probref.Count; i++){
+					string sLocalDocfnBiggest = "";
+					string sLocalDocfnSmallest = "";
+                    for(int i=0; i<nvcfilesizes_by_path.Count; i++){
                         // When several files share the smallest size, the last matching entry
                         // wins. Only the file name of the full path is kept.
-                        if (double.Parse(nvctemp_sorten_probref[i]) == arraydfilesizes[0]){
-                            sLocalDocfnFullLess = Path.GetFileName(nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).IndexOf("~")+1));
+                        if (double.Parse(nvcfilesizes_by_path[i]) == arraydfilesizes[0]){
+                            sLocalDocfnSmallest = Path.GetFileName(nvcfilesizes_by_path.GetKey(i).Substring(nvcfilesizes_by_path.GetKey(i).IndexOf("~")+1));
                         }
                     }
-                    for (int i=0; i<nvctemp_sorten_probref.Count; i++){
+                    for (int i=0; i<nvcfilesizes_by_path.Count; i++){
                         // When several files share the largest size, the last match wins as well.
                         // The full path is rebuilt from the folder of the path after the first
                         // "~", plus a trailing backslash and the name.
-                        if (double.Parse(nvctemp_sorten_probref.Get(i)) == arraydfilesizes[arraydfilesizes.Length-1]){
-                            string sLocalDocfnFull = Path.GetDirectoryName(nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).IndexOf("~")+1));
-                            if (!sLocalDocfnFull.EndsWith("\\")) { 
-                                sLocalDocfnFull = sLocalDocfnFull + "\\"; 
+                        if (double.Parse(nvcfilesizes_by_path.Get(i)) == arraydfilesizes[arraydfilesizes.Length-1]){
+                            string sLocalDocfnFolder = Path.GetDirectoryName(nvcfilesizes_by_path.GetKey(i).Substring(nvcfilesizes_by_path.GetKey(i).IndexOf("~")+1));
+                            if (!sLocalDocfnFolder.EndsWith("\\")) { 
+                                sLocalDocfnFolder = sLocalDocfnFolder + "\\"; 
                             }
-                            string sLocalDocfnFileOnly = Path.GetFileName(nvctemp_sorten_probref.GetKey(i).Substring(nvctemp_sorten_probref.GetKey(i).IndexOf("~") + 1));
+                            string sLocalDocfnFileOnly = Path.GetFileName(nvcfilesizes_by_path.GetKey(i).Substring(nvcfilesizes_by_path.GetKey(i).IndexOf("~") + 1));
                             // This full path is stored in a field and also shown in
                             // labinfobiggestfile.
-                            sLocalDocs_BiggestFile_PathAndNameAndExtension = sLocalDocfnFull + sLocalDocfnFileOnly;
+                            sLocalDocs_BiggestFile_PathAndNameAndExtension = sLocalDocfnFolder + sLocalDocfnFileOnly;
                             labinfobiggestfile.Text = sLocalDocs_BiggestFile_PathAndNameAndExtension;
-                            sLocalDocfnFullBigger = sLocalDocfnFileOnly;
+                            sLocalDocfnBiggest = sLocalDocfnFileOnly;
                         }
                     }
                     // Sizes here use binary megabytes. For example, 1572864 bytes shows as "1.5"
                     // MB.
-                    labinfofilesizes.Text = "Biggest file: ("+ (double.Parse(arraydfilesizes[arraydfilesizes.Length - 1].ToString())/1024/1024).ToString("0.###")+" MB): "+ sLocalDocfnFullBigger;
-                    labinfofilesizes.Text = labinfofilesizes.Text + "\r\nSmallest  file: (" + (double.Parse(arraydfilesizes[0].ToString()) / 1024 / 1024).ToString("0.###") + " MB): " + sLocalDocfnFullLess;
-                    labinfofilesizes.Text = labinfofilesizes.Text + "\r\nAverage file size: " + (double.Parse(dsumsize.ToString())/1024/1024).ToString("0.###") + " MB";
-					int size1_500KB = 0;
+                    labinfofilesizes.Text = "Biggest file: ("+ (arraydfilesizes[arraydfilesizes.Length - 1]/1024/1024).ToString("0.###")+" MB): "+ sLocalDocfnBiggest;
+                    labinfofilesizes.Text = labinfofilesizes.Text + "\r\nSmallest  file: (" + (arraydfilesizes[0] / 1024 / 1024).ToString("0.###") + " MB): " + sLocalDocfnSmallest;
+                    labinfofilesizes.Text = labinfofilesizes.Text + "\r\nAverage file size: " + (dsumsize/1024/1024).ToString("0.###") + " MB";
+					int size0_500KB = 0;
 					int size501KB_1MB = 0;
 					int size1_2MB = 0;
 					int size2_3MB = 0;
@@ -116,7 +116,7 @@ namespace localdocsan{
 					for(int i=0; i < arraydfilesizes.Length; i++){	
                         // Zero-byte files are counted in the first range.
                         if (arraydfilesizes[i] <= 512000){ 
-							size1_500KB = size1_500KB + 1; 
+							size0_500KB = size0_500KB + 1; 
 						}else if (arraydfilesizes[i] > 512000 && arraydfilesizes[i] <= 1024000){ 
 							size501KB_1MB = size501KB_1MB + 1; 
 						}else if (arraydfilesizes[i] > 1024000 && arraydfilesizes[i] <= 2048000){ 
@@ -161,27 +161,27 @@ namespace localdocsan{
 					}
                     // Keys here must match the indexer strings used below exactly. If a label
                     // differs, the lookup returns null and the row shows an empty count.
-                    nvctemp_repet_by_size.Add("0 - 500 KB", size1_500KB.ToString());
-                    nvctemp_repet_by_size.Add("500.x KB - 1 MB", size501KB_1MB.ToString());
-                    nvctemp_repet_by_size.Add("1.x MB - 2 MB", size1_2MB.ToString());
-                    nvctemp_repet_by_size.Add("2.x MB - 3 MB", size2_3MB.ToString());
-                    nvctemp_repet_by_size.Add("3.x MB - 4 MB", size3_4MB.ToString());
-                    nvctemp_repet_by_size.Add("4.x MB - 5 MB", size4_5MB.ToString());
-                    nvctemp_repet_by_size.Add("5.x MB - 10 MB", size5_10MB.ToString());
-                    nvctemp_repet_by_size.Add("10.x MB - 15 MB", size10_15MB.ToString());
-                    nvctemp_repet_by_size.Add("15.x MB - 20 MB", size15_20MB.ToString());
-                    nvctemp_repet_by_size.Add("20.x MB - 30 MB", size20_30MB.ToString());
-                    nvctemp_repet_by_size.Add("30.x MB - 40 MB", size30_40MB.ToString());
-                    nvctemp_repet_by_size.Add("40.x MB - 50 MB", size40_50MB.ToString());
-                    nvctemp_repet_by_size.Add("50.x MB - 100 MB", size50_100MB.ToString());
-                    nvctemp_repet_by_size.Add("100.x MB - 150 MB", size100_150MB.ToString());
-                    nvctemp_repet_by_size.Add("150.x MB - 200 MB", size150_200MB.ToString());
-                    nvctemp_repet_by_size.Add("200.x MB - 300 MB", size200_300MB.ToString());
-                    nvctemp_repet_by_size.Add("300.x MB - 400 MB", size300_400MB.ToString());
-                    nvctemp_repet_by_size.Add("400.x MB - 500 MB", size400_500MB.ToString());
-                    nvctemp_repet_by_size.Add("500.x MB - 1 GB", size500MB_1GB.ToString());
-                    nvctemp_repet_by_size.Add("1.x GB - 2 GB", size1_2GB.ToString());
-                    nvctemp_repet_by_size.Add("2.x GB - 10 GB", size2_10GB.ToString());
+                    nvcnumfiles_by_sizerange.Add("0 - 500 KB", size0_500KB.ToString());
+                    nvcnumfiles_by_sizerange.Add("500.x KB - 1 MB", size501KB_1MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("1.x MB - 2 MB", size1_2MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("2.x MB - 3 MB", size2_3MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("3.x MB - 4 MB", size3_4MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("4.x MB - 5 MB", size4_5MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("5.x MB - 10 MB", size5_10MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("10.x MB - 15 MB", size10_15MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("15.x MB - 20 MB", size15_20MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("20.x MB - 30 MB", size20_30MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("30.x MB - 40 MB", size30_40MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("40.x MB - 50 MB", size40_50MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("50.x MB - 100 MB", size50_100MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("100.x MB - 150 MB", size100_150MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("150.x MB - 200 MB", size150_200MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("200.x MB - 300 MB", size200_300MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("300.x MB - 400 MB", size300_400MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("400.x MB - 500 MB", size400_500MB.ToString());
+                    nvcnumfiles_by_sizerange.Add("500.x MB - 1 GB", size500MB_1GB.ToString());
+                    nvcnumfiles_by_sizerange.Add("1.x GB - 2 GB", size1_2GB.ToString());
+                    nvcnumfiles_by_sizerange.Add("2.x GB - 10 GB", size2_10GB.ToString());
 					ListViewItem lvi = new ListViewItem();
 					lvi.BackColor=Color.DarkSlateGray;
 					lvi.ForeColor=Color.White;
@@ -191,109 +191,109 @@ namespace localdocsan{
 					lvinfoldc.Items.Add(lvi);
 					// Empty ranges are skipped. A percentage is the range count divided by all
 					// files, times 100, with one decimal. For example, 3 of 8 files gives "37.5%".
-					if(size1_500KB>0){
+					if(size0_500KB>0){
 						lvi = new ListViewItem();
-						lvi.Text="0 - 500 KB ->  "+ nvctemp_repet_by_size["0 - 500 KB"] +" files -> " + ((double)((double)size1_500KB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="0 - 500 KB ->  "+ nvcnumfiles_by_sizerange["0 - 500 KB"] +" files -> " + ((double)size0_500KB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size501KB_1MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="500.x KB - 1 MB -> " + nvctemp_repet_by_size["500.x KB - 1 MB"] + " files -> " + ((double)((double)size501KB_1MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="500.x KB - 1 MB -> " + nvcnumfiles_by_sizerange["500.x KB - 1 MB"] + " files -> " + ((double)size501KB_1MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size1_2MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="1.x MB - 2 MB -> " + nvctemp_repet_by_size["1.x MB - 2 MB"] + " files -> " + ((double)((double)size1_2MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="1.x MB - 2 MB -> " + nvcnumfiles_by_sizerange["1.x MB - 2 MB"] + " files -> " + ((double)size1_2MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size2_3MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="2.x MB - 3 MB -> " + nvctemp_repet_by_size["2.x MB - 3 MB"] + " files -> " + ((double)((double)size2_3MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="2.x MB - 3 MB -> " + nvcnumfiles_by_sizerange["2.x MB - 3 MB"] + " files -> " + ((double)size2_3MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size3_4MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="3.x MB - 4 MB -> " + nvctemp_repet_by_size["3.x MB - 4 MB"] + " files -> " + ((double)((double)size3_4MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="3.x MB - 4 MB -> " + nvcnumfiles_by_sizerange["3.x MB - 4 MB"] + " files -> " + ((double)size3_4MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size4_5MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="4.x MB - 5 MB -> " + nvctemp_repet_by_size["4.x MB - 5 MB"] + " files -> " + ((double)((double)size4_5MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="4.x MB - 5 MB -> " + nvcnumfiles_by_sizerange["4.x MB - 5 MB"] + " files -> " + ((double)size4_5MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size5_10MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="5.x MB - 10 MB -> " + nvctemp_repet_by_size["5.x MB - 10 MB"] + " files -> " + ((double)((double)size5_10MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="5.x MB - 10 MB -> " + nvcnumfiles_by_sizerange["5.x MB - 10 MB"] + " files -> " + ((double)size5_10MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size10_15MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="10.x MB - 15 MB -> " + nvctemp_repet_by_size["10.x MB - 15 MB"] + " files -> " + ((double)((double)size10_15MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="10.x MB - 15 MB -> " + nvcnumfiles_by_sizerange["10.x MB - 15 MB"] + " files -> " + ((double)size10_15MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size15_20MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="15.x MB - 20 MB -> " + nvctemp_repet_by_size["15.x MB - 20 MB"] + " files -> " + ((double)((double)size15_20MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="15.x MB - 20 MB -> " + nvcnumfiles_by_sizerange["15.x MB - 20 MB"] + " files -> " + ((double)size15_20MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size20_30MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="20.x MB - 30 MB -> " + nvctemp_repet_by_size["20.x MB - 30 MB"] + " files -> " + ((double)((double)size20_30MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="20.x MB - 30 MB -> " + nvcnumfiles_by_sizerange["20.x MB - 30 MB"] + " files -> " + ((double)size20_30MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size30_40MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="30.x MB - 40 MB -> " + nvctemp_repet_by_size["30.x MB - 40 MB"] + " files -> " + ((double)((double)size30_40MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="30.x MB - 40 MB -> " + nvcnumfiles_by_sizerange["30.x MB - 40 MB"] + " files -> " + ((double)size30_40MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size40_50MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="40.x MB - 50 MB -> " + nvctemp_repet_by_size["40.x MB - 50 MB"] + " files -> " + ((double)((double)size40_50MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="40.x MB - 50 MB -> " + nvcnumfiles_by_sizerange["40.x MB - 50 MB"] + " files -> " + ((double)size40_50MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size50_100MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="50.x MB - 100 MB -> " + nvctemp_repet_by_size["50.x MB - 100 MB"] + " files -> " + ((double)((double)size50_100MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="50.x MB - 100 MB -> " + nvcnumfiles_by_sizerange["50.x MB - 100 MB"] + " files -> " + ((double)size50_100MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size100_150MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="100.x MB - 150 MB -> " + nvctemp_repet_by_size["100.x MB - 150 MB"] + " files -> " + ((double)((double)size100_150MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="100.x MB - 150 MB -> " + nvcnumfiles_by_sizerange["100.x MB - 150 MB"] + " files -> " + ((double)size100_150MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size150_200MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="150.x MB - 200 MB -> " + nvctemp_repet_by_size["150.x MB - 200 MB"] + " files -> " + ((double)((double)size150_200MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="150.x MB - 200 MB -> " + nvcnumfiles_by_sizerange["150.x MB - 200 MB"] + " files -> " + ((double)size150_200MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size200_300MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="200.x MB - 300 MB -> " + nvctemp_repet_by_size["200.x MB - 300 MB"] + " files -> " + ((double)((double)size200_300MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="200.x MB - 300 MB -> " + nvcnumfiles_by_sizerange["200.x MB - 300 MB"] + " files -> " + ((double)size200_300MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size300_400MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="300.x MB - 400 MB -> " + nvctemp_repet_by_size["300.x MB - 400 MB"] + " files -> " + ((double)((double)size300_400MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="300.x MB - 400 MB -> " + nvcnumfiles_by_sizerange["300.x MB - 400 MB"] + " files -> " + ((double)size300_400MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size400_500MB>0){
 						lvi = new ListViewItem();
-						lvi.Text="400.x MB - 500 MB -> " + nvctemp_repet_by_size["400.x MB - 500 MB"] + " files -> " + ((double)((double)size400_500MB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="400.x MB - 500 MB -> " + nvcnumfiles_by_sizerange["400.x MB - 500 MB"] + " files -> " + ((double)size400_500MB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size500MB_1GB>0){
 						lvi = new ListViewItem();
-						lvi.Text="500.x MB - 1 GB -> " + nvctemp_repet_by_size["500.x MB - 1 GB"] + " files -> " + ((double)((double)size500MB_1GB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="500.x MB - 1 GB -> " + nvcnumfiles_by_sizerange["500.x MB - 1 GB"] + " files -> " + ((double)size500MB_1GB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size1_2GB>0){
 						lvi = new ListViewItem();
-						lvi.Text="1.x GB - 2 GB -> " + nvctemp_repet_by_size["1.x GB - 2 GB"] + " files -> " + ((double)((double)size1_2GB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="1.x GB - 2 GB -> " + nvcnumfiles_by_sizerange["1.x GB - 2 GB"] + " files -> " + ((double)size1_2GB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 					if(size2_10GB>0){
 						lvi = new ListViewItem();
-						lvi.Text="2.x GB - 10 GB -> " + nvctemp_repet_by_size["2.x GB - 10 GB"] + " files -> " + ((double)((double)size2_10GB / (double)arraydfilesizes.Length)*(double)100).ToString("0.#") + "%";
+						lvi.Text="2.x GB - 10 GB -> " + nvcnumfiles_by_sizerange["2.x GB - 10 GB"] + " files -> " + ((double)size2_10GB / arraydfilesizes.Length * 100).ToString("0.#") + "%";
 						lvinfoldc.Items.Add(lvi);
 					}
 				}
