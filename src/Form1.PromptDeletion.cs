@@ -42,7 +42,6 @@ namespace localdocsan
                 // Any exception while reloading is swallowed, which leaves the list empty and
                 // skips the confirmation message.
                 try {
-                    ListViewItem item = new ListViewItem();
                     XmlDocument archive = new XmlDocument();
                     archive.Load(this.ofdpromptsarchive.FileName);
                     // The cache is replaced only after Load succeeds.
@@ -51,7 +50,7 @@ namespace localdocsan
                     XmlNodeList prompts = archive.SelectNodes("//prompt");
                     if (prompts != null && prompts.Count > 0) {
                         for (int index = 0; index < prompts.Count; index++) {
-                            item = new ListViewItem();
+                            ListViewItem item = new ListViewItem();
                             // Every prompt needs both p_title and p_id, or this throws and the
                             // rest of the list is not shown.
                             item.Text = prompts[index].Attributes["p_title"].Value;

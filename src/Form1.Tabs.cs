@@ -25,7 +25,6 @@ namespace localdocsan
             {
                 dboLite = new SqliteConnection("Data Source=" + ofdlddb.FileName);
                 dboLite.Open();
-                ListViewItem lvi = new ListViewItem();
                 // The trailing numbers are passed on to the helper along with the two flags; the
                 // query order here sets the row order in the list.
                 Inspect_Database_ListView_AddItem_After_SELECT("The names of TABLES in the database:", dboLite, "SELECT * FROM sqlite_master WHERE type='table' ORDER BY tbl_name ASC;", true, false, 1, 2, 1);
@@ -41,7 +40,7 @@ namespace localdocsan
                 cmdLite = dboLite.CreateCommand();
                 cmdLite.CommandText = "SELECT MAX(words) FROM chunks";
                 Object t = cmdLite.ExecuteScalar();
-                lvi = new ListViewItem();
+                ListViewItem lvi = new ListViewItem();
                 lvi.BackColor = System.Drawing.Color.Indigo;
                 lvi.ForeColor = System.Drawing.Color.White;
                 lvi.Text = "Maximum number of words in a chunk/snippet:";
@@ -124,7 +123,7 @@ namespace localdocsan
                 cmdLite.Dispose();
                 Inspect_Database_ListView_AddItem_After_SELECT("Number of TEXT (.txt) files known in the database", dboLite, "SELECT COUNT(document_path) FROM documents WHERE document_path LIKE(\"%.txt\")", true, true);
                 cmdLite.Dispose();
-                if (ckbshownumtimesofeachfile.Checked == true)
+                if (ckbshownumtimesofeachfile.Checked)
                 {
                     // Runs only when the checkbox is ticked. It produces one row for each distinct
                     // file, so on a large database it can add many rows.
@@ -151,7 +150,7 @@ namespace localdocsan
                         dboLite.Dispose();
                     }
                 }
-                catch (Exception exx)
+                catch (Exception)
                 {
                 }
                 // The list shows a single column, sized to the control's width less a small
@@ -269,7 +268,7 @@ namespace localdocsan
                         dboLite.Dispose();
                     }
                 }
-                catch (Exception exx)
+                catch (Exception)
                 {
                 }
                 lvinfoldcbiggestfile.Columns[0].Width = lvinfoldcbiggestfile.Width - 10;
@@ -471,9 +470,9 @@ namespace localdocsan
                     xdfilenames.Save(sfdtoxmlldfilenames.FileName);
                     MessageBox.Show("The file names have been exported to the XML file.", "Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                catch (Exception exx)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("ERROR: CANNOT EXPORT THE FILE NAMES TO THE SPECIFIED FILE." + "\r\nError:\r\n\r\n" + exx.ToString(), "FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("ERROR: CANNOT EXPORT THE FILE NAMES TO THE SPECIFIED FILE." + "\r\nError:\r\n\r\n" + ex.ToString(), "FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -576,9 +575,9 @@ namespace localdocsan
 					}
 				}
             }
-            catch (Exception exx)
+            catch (Exception ex)
             {
-                MessageBox.Show("ERROR: CANNOT ACCESS-OPEN THE SELECTED FOLDER.\r\nError:\r\n\r\n" + exx.ToString(), "FOLDER ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("ERROR: CANNOT ACCESS-OPEN THE SELECTED FOLDER.\r\nError:\r\n\r\n" + ex.ToString(), "FOLDER ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -606,7 +605,6 @@ namespace localdocsan
 				tbexistingprompttext.Clear();
 				try
 				{
-					ListViewItem lvi = new ListViewItem();
 					XmlDocument xdpromptsarchive = new XmlDocument();
 					xdpromptsarchive.Load(ofdpromptsarchive.FileName);
                     // Kept for the selection handler, which reads prompt text from this cached
@@ -617,7 +615,7 @@ namespace localdocsan
 					{
 						for (int prom = 0; prom < xnlprompts.Count; prom++)
 						{
-							lvi = new ListViewItem();
+							ListViewItem lvi = new ListViewItem();
 							// A prompt without p_title or p_id throws here. The catch below ends
 							// the loop and shows the error, and the titles added before it remain
 							// in the list.
@@ -627,9 +625,9 @@ namespace localdocsan
 						}
 					}
 				}
-				catch (Exception exx)
+				catch (Exception ex)
 				{
-					MessageBox.Show("ERROR: CANNOT OPEN THE PROMPTS FROM THE SPECIFIED FILE." + "\r\nError:\r\n\r\n" + exx.ToString(), "FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("ERROR: CANNOT OPEN THE PROMPTS FROM THE SPECIFIED FILE." + "\r\nError:\r\n\r\n" + ex.ToString(), "FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
@@ -664,7 +662,7 @@ namespace localdocsan
                     DialogResult dlgrslt = sfdpromptsarchive.ShowDialog();
                     if (dlgrslt != DialogResult.Cancel && sfdpromptsarchive.FileName.Trim().Length > 0)
                     {
-                        if (File.Exists(sfdpromptsarchive.FileName) == false)
+                        if (!File.Exists(sfdpromptsarchive.FileName))
                         {
                             XmlDocument xdpromptsarchive = new XmlDocument();
                             xdpromptsarchive.AppendChild(xdpromptsarchive.CreateXmlDeclaration("1.0", "UTF-8", ""));
@@ -710,9 +708,9 @@ namespace localdocsan
                         }
                     }
                 }
-                catch (Exception exx)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("ERROR: CANNOT SAVE THE NEW PROMPT TO THE SPECIFIED FILE." + "\r\nError:\r\n\r\n" +  exx.ToString(), "FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("ERROR: CANNOT SAVE THE NEW PROMPT TO THE SPECIFIED FILE." + "\r\nError:\r\n\r\n" +  ex.ToString(), "FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 				finally
 				{
@@ -720,7 +718,6 @@ namespace localdocsan
                     // name makes Load throw, and that leaves the title list as it was.
                     try
                     {
-                        ListViewItem lvi = new ListViewItem();
                         XmlDocument xdpromptsarchive = new XmlDocument();
                         xdpromptsarchive.Load(sfdpromptsarchive.FileName);
                         lvexistingpromptstitles.Items.Clear();
@@ -734,14 +731,14 @@ namespace localdocsan
                         {
                             for (int prom = 0; prom < xnlprompts.Count; prom++)
                             {
-                                lvi = new ListViewItem();
+                                ListViewItem lvi = new ListViewItem();
                                 lvi.Text = xnlprompts[prom].Attributes["p_title"].Value;
                                 lvi.Tag = xnlprompts[prom].Attributes["p_id"].Value;
                                 lvexistingpromptstitles.Items.Add(lvi);
                             }
                         }
                     }
-                    catch (Exception exx)
+                    catch (Exception)
                     {
                     }
                 }
